@@ -1,4 +1,3 @@
-using Alfresc_OutlookAddIn.ImportFile;
 using System.IO.Compression;
 using System.Net.Http;
 using System.Web.Script.Serialization;

@@ -1,7 +1,5 @@
 using Microsoft.Office.Tools.Outlook;
-using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using Outlook = Microsoft.Office.Interop.Outlook;
-using Office = Microsoft.Office.Core;
 
 namespace Alfresc_OutlookAddIn
 {

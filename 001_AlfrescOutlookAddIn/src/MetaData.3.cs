@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Alfresc_OutlookAddIn.Properties;
 using Microsoft.Office.Tools.Outlook;
-using Microsoft.Office.Tools.Ribbon;
-using Office = Microsoft.Office.Core;
 using Microsoft.Office.Interop.Outlook;
 using System.Net.Cache;
 using System.Net.NetworkInformation;

@@ -1,13 +1,7 @@
 using Microsoft.Office.Tools.Outlook;
 using Newtonsoft.Json;
-using PortCMIS;
-using PortCMIS.Data;
-using PortCMIS.Exceptions;
 using System.IO.Compression;
 using System.Windows.Forms;
-using textProcess;
-using PortCMIS.Enums;
-using PortCMIS.Definitions;
 using Microsoft.Office.Interop.Outlook;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using System.Net.Http;

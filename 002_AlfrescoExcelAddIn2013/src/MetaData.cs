@@ -1,17 +1,13 @@
 using Alfresco_ExcelAddIn_2013.Properties;
 using System;
 using System.Windows.Forms;
-using PortCMIS.Objects;
 using Newtonsoft.Json;
-using PortCMIS;
 using System.Web;
 using Word = Microsoft.Office.Interop.Word;
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
-using PortCMIS.Data;
 using HtmlAgilityPack;
 using System.Net.Mime;
-using Microsoft.Office.Tools;
 
 
 namespace Alfresco_ExcelAddIn_2013

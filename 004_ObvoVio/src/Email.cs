@@ -1,6 +1,5 @@
 using HtmlAgilityPack;
 using Newtonsoft.Json;
-using PortCMIS;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

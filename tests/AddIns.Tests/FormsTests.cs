@@ -1,0 +1,35 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AddIns.Tests
+{
+    /// <summary>Job 1: every Form of each add-in opens with its controls built.</summary>
+    public class FormsTests
+    {
+        [Theory]
+        [InlineData(typeof(Alfresc_OutlookAddIn.MyGlobals))]
+        [InlineData(typeof(ObvoVio.MyGlobals))]
+        public void EveryFormOpensWithItsControls(Type inAddIn)
+        {
+            var formTypes = inAddIn.Assembly.GetTypes()
+                .Where(t => typeof(Form).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                .ToList();
+            Assert.NotEmpty(formTypes);
+            foreach (var type in formTypes)
+            {
+                using (var form = (Form)Activator.CreateInstance(type))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.True(form.Controls.Count > 0, type.Name + " has no controls");
+                    form.Close();
+                }
+            }
+        }
+    }
+}
