@@ -8,6 +8,11 @@ namespace Alfresc_OutlookAddIn
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        public FormRegion()
+        {
+            this.InitializeComponent();
+        }
+
         private void FormRegion_FormRegionShowing(object sender, System.EventArgs e)
         {
         }
@@ -59,5 +64,34 @@ namespace Alfresc_OutlookAddIn
             manifest.ShowInspectorRead = false;
             manifest.ShowReadingPane = false;
         }
+
+        #region Form Region Factory
+
+        /// <summary>
+        /// Through this factory Outlook gets the region's manifest, filled by InitializeManifest, and
+        /// creates the region.
+        /// </summary>
+        public partial class FormRegionFactory : Microsoft.Office.Tools.Outlook.IFormRegionFactory
+        {
+            private Microsoft.Office.Tools.Outlook.FormRegionManifest _Manifest;
+
+            public FormRegionFactory()
+            {
+                this._Manifest = new Microsoft.Office.Tools.Outlook.FormRegionManifest();
+                FormRegion.InitializeManifest(this._Manifest, new Microsoft.Office.Tools.Outlook.Factory());
+            }
+
+            public Microsoft.Office.Tools.Outlook.FormRegionManifest Manifest
+            {
+                get { return this._Manifest; }
+            }
+
+            public Microsoft.Office.Tools.Outlook.FormRegionBase CreateFormRegion()
+            {
+                return new FormRegion();
+            }
+        }
+
+        #endregion
     }
 }

@@ -98,6 +98,9 @@ namespace Alfresc_OutlookAddIn
                         var reader = new StreamReader(stream);
                         // The whole body is read into one string before parsing.
                         string datajson = reader.ReadToEnd();
+                        // Closed at once: an open response holds one of the few connections to the
+                        // server, and later requests would wait for it.
+                        response.Close();
 
                         // JObject.Parse throws when the body is not a JSON object, for example a
                         // top-level array or an HTML error page. The catch then leaves the list
@@ -474,6 +477,7 @@ namespace Alfresc_OutlookAddIn
                     {
                         button2.Visible = true;
 
+                        this.panel35.Visible = false;
                         this.panel34.Visible = false;
                         this.panel33.Visible = false;
                         this.panel32.Visible = false;

@@ -38,6 +38,21 @@ namespace Alfresc_OutlookAddIn
         /// </summary>
         public string Cc;
         /// <summary>
+        /// Subject, sender name and To recipients of the item, copied in by the caller like Cc.
+        /// </summary>
+        public string Subject;
+        public string SenderName;
+        public string ReciepientName;
+        /// <summary>
+        /// Set while the handler of FdrcomboBox resets the type list itself, so that the change it
+        /// raises is passed over.
+        /// </summary>
+        private bool setindex;
+        /// <summary>
+        /// Server calls made for this form, such as the lookup of the user's full name.
+        /// </summary>
+        private Alfresco m_alfresco = new Alfresco();
+        /// <summary>
         /// Sent time of the item. It holds DateTime.MinValue if the caller never sets it, so a
         /// check against that value tells "not set" apart from a real date.
         /// </summary>

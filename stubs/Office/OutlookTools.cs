@@ -26,10 +26,33 @@ namespace Microsoft.Office.Tools.Outlook
     /// <summary>The runtime's factory for add-in objects, handed to a region's manifest.</summary>
     public class Factory { }
 
-    /// <summary>A form region: a control that Outlook shows in an inspector or the reading pane.</summary>
+    /// <summary>What an add-in hands Outlook for each of its form regions: the manifest, and the region itself.</summary>
+    public interface IFormRegionFactory
+    {
+        FormRegionManifest Manifest { get; }
+        FormRegionBase CreateFormRegion();
+    }
+
+    /// <summary>
+    /// A form region: a control that Outlook shows in an inspector or the reading pane. It raises
+    /// FormRegionShowing when it is shown and FormRegionClosed when it closes.
+    /// </summary>
     public class FormRegionBase : UserControl
     {
         public event EventHandler FormRegionShowing;
         public event EventHandler FormRegionClosed;
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            FormRegionShowing?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            base.OnHandleDestroyed(e);
+            if (!RecreatingHandle)
+                FormRegionClosed?.Invoke(this, EventArgs.Empty);
+        }
     }
 }
