@@ -14,6 +14,11 @@ namespace Alfresco_ExcelAddIn_2013
 {
     public partial class MetaData : Form
     {
+        public MetaData()
+        {
+            InitializeComponent();
+        }
+
         private void dateTimePicker3_ValueChanged(object sender, EventArgs e)
         {
             // The day/month/year format is applied on the first value change, not at load.

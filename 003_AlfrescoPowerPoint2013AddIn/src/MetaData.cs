@@ -5,6 +5,11 @@ namespace Alfresco_PowerPoint2013_AddIn
 {
     public partial class MetaData : Form
     {
+        public MetaData()
+        {
+            InitializeComponent();
+        }
+
         private void dateTimePicker4_ValueChanged(object sender, EventArgs e)
         {
 

@@ -4,6 +4,11 @@ namespace ObvoVio
 {
 	public partial class MetaData : Form
 	{
+		public MetaData()
+		{
+			InitializeComponent();
+		}
+
 		private void dateTimePicker4_ValueChanged(object sender, EventArgs e)
 		{
 			// The day/month/year format is applied only once the value first changes.

@@ -27,8 +27,23 @@ namespace OfficeHost
                         Console.WriteLine("Form region: " + factory.Manifest.FormRegionName);
                     outlookAddIn.SaveButton_Click(outlookAddIn, EventArgs.Empty);
                     break;
+                case "excel":
+                    var excelAddIn = new Alfresco_ExcelAddIn_2013.ThisAddIn { Application = new Microsoft.Office.Interop.Excel.Application() };
+                    excelAddIn.ThisAddIn_Startup(excelAddIn, EventArgs.Empty);
+                    excelAddIn.SaveButton_Click(excelAddIn, EventArgs.Empty);
+                    break;
+                case "powerpoint":
+                    var powerPointAddIn = new Alfresco_PowerPoint2013_AddIn.ThisAddIn { Application = new Microsoft.Office.Interop.PowerPoint.Application() };
+                    powerPointAddIn.ThisAddIn_Startup(powerPointAddIn, EventArgs.Empty);
+                    powerPointAddIn.SaveButton_Click(powerPointAddIn, EventArgs.Empty);
+                    break;
+                case "word":
+                    var wordAddIn = new ObvoVio.ThisAddIn { Application = new Microsoft.Office.Interop.Word.Application() };
+                    wordAddIn.ThisAddIn_Startup(wordAddIn, EventArgs.Empty);
+                    wordAddIn.SaveButton_Click(wordAddIn, EventArgs.Empty);
+                    break;
                 default:
-                    Console.Error.WriteLine("usage: OfficeHost.exe outlook \"<subject>\" \"<sender>\" \"<to>\" \"<cc>\"");
+                    Console.Error.WriteLine("usage: OfficeHost.exe outlook \"<subject>\" \"<sender>\" \"<to>\" \"<cc>\" | excel | powerpoint | word");
                     return 2;
             }
             while (Application.OpenForms.Count > 0)

@@ -13,6 +13,8 @@ namespace AddIns.Tests
     {
         [Theory]
         [InlineData(typeof(Alfresc_OutlookAddIn.MyGlobals))]
+        [InlineData(typeof(Alfresco_ExcelAddIn_2013.MyGlobals))]
+        [InlineData(typeof(Alfresco_PowerPoint2013_AddIn.MyGlobals))]
         [InlineData(typeof(ObvoVio.MyGlobals))]
         public void EveryFormOpensWithItsControls(Type inAddIn)
         {

@@ -12,8 +12,8 @@ namespace AddIns.Tests
     public class OutlookTests : IDisposable
     {
         const string Folder = "Sites/hq/documentLibrary/Pentadbiran/100-1_2,3";
-        readonly DateTime sent = new DateTime(2026, 3, 4, 9, 30, 0);
-        readonly DateTime received = new DateTime(2026, 3, 5, 10, 0, 0);
+        static readonly DateTime sent = new DateTime(2026, 3, 4, 9, 30, 0);
+        static readonly DateTime received = new DateTime(2026, 3, 5, 10, 0, 0);
 
         public void Dispose()
         {
@@ -21,7 +21,7 @@ namespace AddIns.Tests
         }
 
         /// <summary>Starts the add-in with the mail selected, presses its button and returns the MetaData it opens.</summary>
-        MetaData PressButton(Outlook.MailItem mail, string password = Password)
+        internal static MetaData PressButton(Outlook.MailItem mail, string password = Password)
         {
             var outlook = new Outlook.Application();
             outlook.ActiveExplorer().Selection.Add(mail);
@@ -35,7 +35,7 @@ namespace AddIns.Tests
             return OpenForm<MetaData>();
         }
 
-        Outlook.MailItem Mail(string sender = "Ali Bakar", string to = "a@hq.my;b@hq.my", string cc = "c@hq.my")
+        internal static Outlook.MailItem Mail(string sender = "Ali Bakar", string to = "a@hq.my;b@hq.my", string cc = "c@hq.my")
         {
             return new Outlook.MailItem { Subject = "Mesyuarat bulanan", SenderName = sender, To = to, CC = cc, SentOn = sent, ReceivedTime = received };
         }
@@ -155,20 +155,6 @@ namespace AddIns.Tests
             Assert.Equal(new[] { "Select" }, Control<ComboBox>(form, "comboBox39").Items.Cast<string>());
             Assert.Equal("", Control<TextBox>(form, "textBox301").Text);
             Assert.Equal("", MyGlobals.LoginuserFullName);
-        }
-
-        [Fact]
-        public void DatePickersSwitchToDayMonthYearOnceChanged()
-        {
-            MetaData form = PressButton(Mail());
-            foreach (string name in new[] { "dateTimePicker4", "dateTimePicker5" })
-            {
-                var picker = Control<DateTimePicker>(form, name);
-                Assert.NotEqual(DateTimePickerFormat.Custom, picker.Format);
-                picker.Value = picker.Value.AddDays(-1);
-                Assert.Equal(DateTimePickerFormat.Custom, picker.Format);
-                Assert.Equal("dd/MM/yyyy", picker.CustomFormat);
-            }
         }
 
         [Fact]

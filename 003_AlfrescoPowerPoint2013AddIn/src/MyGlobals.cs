@@ -1,0 +1,20 @@
+namespace Alfresco_PowerPoint2013_AddIn
+{
+    /// <summary>
+    /// Process-wide state shared by the add-in's forms; nothing here is synchronised, so it is
+    /// used from the UI thread only.
+    /// </summary>
+    public static class MyGlobals
+    {
+        public static string abslt_path;
+        public static string usr_name;
+        public static string password;
+        public static string wed_addrs;
+        public static bool BrowsePane = false;
+        public static bool browseclosed = true;
+        /// <summary>
+        /// Leading spaces are part of the text; comparisons against it must match exactly.
+        /// </summary>
+        public static string fldr_text = "     ----------------Please Select Destination Folder-----------------";
+    }
+}
