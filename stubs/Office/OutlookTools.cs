@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Microsoft.Office.Tools.Outlook
 {
-    public enum FormRegionType { Separate, Replacement, ReplaceAll, Adjoining }
+    public enum FormRegionType { Replacement }
 
     public class FormRegionManifest
     {
