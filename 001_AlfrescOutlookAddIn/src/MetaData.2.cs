@@ -111,7 +111,8 @@ namespace Alfresc_OutlookAddIn
                         // The storage locations are taken from the top-level "data" property. When
                         // "data" is present but is not an array, the cast throws
                         // InvalidCastException, which the catch turns into an empty list.
-                        Finternaldwnarray = (JArray)objdatajson.SelectToken("data");
+                        // When "data" is missing, the list is empty as well.
+                        Finternaldwnarray = (JArray)objdatajson.SelectToken("data") ?? new JArray();
                     }
                     catch
                     {

@@ -1,5 +1,9 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Alfresc_OutlookAddIn;
 using Xunit;
@@ -155,6 +159,36 @@ namespace AddIns.Tests
             Assert.Equal(new[] { "Select" }, Control<ComboBox>(form, "comboBox39").Items.Cast<string>());
             Assert.Equal("", Control<TextBox>(form, "textBox301").Text);
             Assert.Equal("", MyGlobals.LoginuserFullName);
+        }
+
+        [Fact]
+        public void StorageAnswerWithoutDataLeavesStorageAtSelect()
+        {
+            MetaData form = PressButton(Mail());
+            form.fdrtextBox.Text = Folder;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string address = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            using (var listener = new HttpListener())
+            {
+                listener.Prefixes.Add(address);
+                listener.Start();
+                Task.Run(() =>
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        byte[] body = Encoding.UTF8.GetBytes("{}");
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                });
+                MyGlobals.wed_addrs = address;
+                ChooseType(form, "Akta/Ordinan");
+            }
+
+            Assert.Equal(new[] { "Select" }, Control<ComboBox>(form, "comboBox39").Items.Cast<string>());
         }
 
         [Fact]
