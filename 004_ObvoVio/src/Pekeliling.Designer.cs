@@ -383,7 +383,7 @@ namespace ObvoVio
             // 
             this.textBox338.BackColor = System.Drawing.Color.White;
             this.textBox338.Location = new System.Drawing.Point(212, 128);
-            this.textBox338.MaxLength = 4;
+            this.textBox338.MaxLength = 256;
             this.textBox338.Name = "textBox338";
             this.textBox338.Size = new System.Drawing.Size(399, 20);
             this.textBox338.TabIndex = 130;
@@ -1433,7 +1433,7 @@ namespace ObvoVio
             // 
             this.textBox112.BackColor = System.Drawing.Color.White;
             this.textBox112.Location = new System.Drawing.Point(211, 27);
-            this.textBox112.MaxLength = 4;
+            this.textBox112.MaxLength = 256;
             this.textBox112.Multiline = true;
             this.textBox112.Name = "textBox112";
             this.textBox112.ScrollBars = System.Windows.Forms.ScrollBars.Both;
