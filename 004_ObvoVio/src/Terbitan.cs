@@ -485,7 +485,8 @@ namespace ObvoVio
             this.comboBox12.FormattingEnabled = true;
             this.comboBox12.Items.AddRange(new object[]
             {
-                "Bahasa Enggeris", "Bahasa Korean", "Bahasa Malay", "Bahasa Mandarin"
+                "Select", "Laporan Tahunan", "Risalah / Brosur", "Buletin", "Newsletter", "Jurnal",
+                "Majalah"
             });
             this.comboBox12.Location = new Point(212, 247);
             this.comboBox12.Name = "comboBox12";
