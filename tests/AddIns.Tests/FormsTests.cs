@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AddIns.Tests
 {
-    /// <summary>Job 1: every Form of each add-in opens with its controls built.</summary>
+    /// <summary>Every Form of each add-in opens with its controls built.</summary>
     public class FormsTests
     {
         [Theory]
