@@ -8,7 +8,7 @@ using static AddIns.Tests.TestHost;
 namespace AddIns.Tests
 {
     /// <summary>
-    /// The Excel (002), PowerPoint (003) and Word (004) add-ins, started as their hosts start them, against
+    /// The Excel, PowerPoint and Word add-ins, started as their hosts start them, against
     /// the stand-in server; and the date pickers of all four.
     /// </summary>
     public class DocumentAddInsTests : IDisposable

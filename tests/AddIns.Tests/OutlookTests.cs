@@ -12,7 +12,7 @@ using static AddIns.Tests.TestHost;
 
 namespace AddIns.Tests
 {
-    /// <summary>The Outlook add-in (001), started as Outlook starts it, against the stand-in server.</summary>
+    /// <summary>The Outlook add-in, started as Outlook starts it, against the stand-in server.</summary>
     public class OutlookTests : IDisposable
     {
         const string Folder = "Sites/hq/documentLibrary/Pentadbiran/100-1_2,3";
