@@ -18,7 +18,7 @@ namespace Alfresc_OutlookAddIn
         {
             try
             {
-                var request = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/api/people/" + Uri.EscapeDataString(MyGlobals.usr_name));
+                var request = (HttpWebRequest)WebRequest.Create(MyGlobals.web_address + "s/api/people/" + Uri.EscapeDataString(MyGlobals.usr_name));
                 request.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);
                 using (var response = request.GetResponse())
                 using (var reader = new StreamReader(response.GetResponseStream()))

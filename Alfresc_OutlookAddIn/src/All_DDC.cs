@@ -17,7 +17,7 @@ namespace Alfresc_OutlookAddIn
         /// The password is held in plain text for the whole process lifetime.
         /// </summary>
         public static string password;
-        public static string wed_addrs;
+        public static string web_address;
 
         public static bool bool_set = false;
         public static bool bool_openal = false;

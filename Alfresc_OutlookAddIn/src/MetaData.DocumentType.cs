@@ -81,11 +81,11 @@ namespace Alfresc_OutlookAddIn
                     // empty storage list.
                     try
                     {
-                        // The address is built by plain concatenation, so MyGlobals.wed_addrs has
+                        // The address is built by plain concatenation, so MyGlobals.web_address has
                         // to end exactly where "s/api/tempatpenyimpanan" continues. The list is
                         // requested fresh on every type change, even for types whose panel has no
                         // storage combo.
-                        var request = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/api/tempatpenyimpanan?userName="+MyGlobals.usr_name );
+                        var request = (HttpWebRequest)WebRequest.Create(MyGlobals.web_address + "s/api/tempatpenyimpanan?userName="+MyGlobals.usr_name );
                         // The stored user name and password are attached as NetworkCredential.
                         // WebRequest sends them when the server asks for authentication.
                         request.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);

@@ -97,7 +97,7 @@ namespace ObvoVio
             nodes.Clear();
             try
             {
-                var request = (HttpWebRequest)WebRequest.Create(MyGlobals.wed_addrs + "s/slingshot/doclib/treenode/node/alfresco/company/home/" + Escape(path));
+                var request = (HttpWebRequest)WebRequest.Create(MyGlobals.web_address + "s/slingshot/doclib/treenode/node/alfresco/company/home/" + Escape(path));
                 request.Credentials = new NetworkCredential(MyGlobals.usr_name, MyGlobals.password);
                 using (var response = request.GetResponse())
                 using (var reader = new StreamReader(response.GetResponseStream()))

@@ -9,7 +9,7 @@ namespace Alfresco_ExcelAddIn_2013
         public static string abslt_path;
         public static string usr_name;
         public static string password;
-        public static string wed_addrs;
+        public static string web_address;
         public static bool save_Result = false;
         public static string Filepath = "";
         public static bool BrowsePane = false;

@@ -9,7 +9,7 @@ namespace Alfresco_PowerPoint2013_AddIn
         public static string abslt_path;
         public static string usr_name;
         public static string password;
-        public static string wed_addrs;
+        public static string web_address;
         public static bool BrowsePane = false;
         public static bool browseclosed = true;
         /// <summary>

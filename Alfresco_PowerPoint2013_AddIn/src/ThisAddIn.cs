@@ -14,7 +14,7 @@ namespace Alfresco_PowerPoint2013_AddIn
 
         public void ThisAddIn_Startup(object sender, EventArgs e)
         {
-            MyGlobals.wed_addrs = Settings.Default.ServerAddress;
+            MyGlobals.web_address = Settings.Default.ServerAddress;
             MyGlobals.usr_name = Settings.Default.UserName;
             MyGlobals.password = Settings.Default.Password;
         }

@@ -10,7 +10,7 @@ namespace ObvoVio {
         public static string abslt_path;
         public static string usr_name;
         public static string password;
-        public static string wed_addrs;
+        public static string web_address;
         /// <summary>
         /// The flag fields start false except bResult, BackHits and browseclosed, which start true;
         /// code that tests for a reset state must allow for those defaults.

@@ -29,7 +29,7 @@ namespace AlfrescoServer
         readonly Dictionary<string, User> users;
         readonly List<string[]> folders;
 
-        /// <summary>The base address that the add-ins take as wed_addrs, ending in '/'.</summary>
+        /// <summary>The base address that the add-ins take as web_address, ending in '/'.</summary>
         public string BaseAddress { get; }
 
         AlfrescoServer(int port, string dataFolder)

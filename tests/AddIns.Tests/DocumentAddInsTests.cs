@@ -54,7 +54,7 @@ namespace AddIns.Tests
         static Type Globals(Assembly addIn)
         {
             Type globals = addIn.GetType(addIn.GetName().Name + ".MyGlobals");
-            globals.GetField("wed_addrs").SetValue(null, ServerAddress);
+            globals.GetField("web_address").SetValue(null, ServerAddress);
             globals.GetField("usr_name").SetValue(null, User);
             globals.GetField("password").SetValue(null, Password);
             return globals;

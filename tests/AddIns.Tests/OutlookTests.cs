@@ -31,7 +31,7 @@ namespace AddIns.Tests
             outlook.ActiveExplorer().Selection.Add(mail);
             var addIn = new ThisAddIn { Application = outlook };
             addIn.ThisAddIn_Startup(addIn, EventArgs.Empty);
-            MyGlobals.wed_addrs = ServerAddress;
+            MyGlobals.web_address = ServerAddress;
             MyGlobals.usr_name = User;
             MyGlobals.password = password;
             MyGlobals.LoginuserFullName = "";
@@ -184,7 +184,7 @@ namespace AddIns.Tests
                         context.Response.Close();
                     }
                 });
-                MyGlobals.wed_addrs = address;
+                MyGlobals.web_address = address;
                 ChooseType(form, "Akta/Ordinan");
             }
 
