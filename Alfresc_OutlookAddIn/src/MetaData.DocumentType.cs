@@ -55,7 +55,7 @@ namespace Alfresc_OutlookAddIn
                     // Starts as an empty array. If the request or the parsing below throws, the
                     // storage combos still get their "Select" entry and nothing more, instead of
                     // working on a missing list.
-                    JArray Finternaldwnarray = new JArray();
+                    JArray storageLocations = new JArray();
                     // Trimmed before the split, so spaces at either end of the box do not end up
                     // in the first or last segment, and so not in the folder name.
                     string fpath = fdrtextBox.Text.Trim();
@@ -112,7 +112,7 @@ namespace Alfresc_OutlookAddIn
                         // "data" is present but is not an array, the cast throws
                         // InvalidCastException, which the catch turns into an empty list.
                         // When "data" is missing, the list is empty as well.
-                        Finternaldwnarray = (JArray)objdatajson.SelectToken("data") ?? new JArray();
+                        storageLocations = (JArray)objdatajson.SelectToken("data") ?? new JArray();
                     }
                     catch
                     {
@@ -268,7 +268,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox295.Text = Subject;
                             // Every element must be a JSON string value. It is cast to JValue and
                             // then to string, and this loop runs outside the try above.
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox39.Items.Add((string)jsonvlue.Value);
@@ -341,7 +341,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox284.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox284.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox37.Items.Add((string)jsonvlue.Value);
@@ -535,7 +535,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox263.Text = Subject;
                             // Each list entry is cast to string, so every element of "data" has to
                             // be a JSON string.
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox34.Items.Add((string)jsonvlue.Value);
@@ -920,7 +920,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox221.Text = Subject;
                             // Entries appear in the order the server returned them, after
                             // "Select".
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox32.Items.Add((string)jsonvlue.Value);
@@ -988,7 +988,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox209.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox209.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox31.Items.Add((string)jsonvlue.Value);
@@ -1057,7 +1057,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox203.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox203.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox30.Items.Add((string)jsonvlue.Value);
@@ -1125,7 +1125,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox196.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox196.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox29.Items.Add((string)jsonvlue.Value);
@@ -1194,7 +1194,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox189.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox189.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox27.Items.Add((string)jsonvlue.Value);
@@ -1738,7 +1738,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox112.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox112.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox24.Items.Add((string)jsonvlue.Value);
@@ -1806,7 +1806,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox105.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox105.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox22.Items.Add((string)jsonvlue.Value);
@@ -1874,7 +1874,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox95.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox95.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox20.Items.Add((string)jsonvlue.Value);
@@ -1941,7 +1941,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox87.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox87.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox18.Items.Add((string)jsonvlue.Value);
@@ -2126,7 +2126,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox57.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox57.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox14.Items.Add((string)jsonvlue.Value);
@@ -2374,7 +2374,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox23.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox23.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox2.Items.Add((string)jsonvlue.Value);
@@ -2442,7 +2442,7 @@ namespace Alfresc_OutlookAddIn
                                 textBox73.Text = System.IO.Path.GetFileNameWithoutExtension(this.Text);
                             else
                                 textBox73.Text = Subject;
-                            foreach (JToken value in Finternaldwnarray)
+                            foreach (JToken value in storageLocations)
                             {
                                 JValue jsonvlue = (JValue)value;
                                 this.comboBox6.Items.Add((string)jsonvlue.Value);
