@@ -33,9 +33,6 @@ namespace ObvoVio
         private DateTimePicker dateTimePicker223;
         private Label label2083;
         private Label label2084;
-        /// <summary>
-        /// No MaxLength is set here, unlike the other public boxes next to it.
-        /// </summary>
         public TextBox textBox879;
         private Label label2085;
         private Label label2086;
@@ -481,6 +478,7 @@ namespace ObvoVio
             this.label2084.Text = "Tarikh Kuatkuasa:";
             this.textBox879.BackColor = Color.White;
             this.textBox879.Location = new Point(210, 111);
+            this.textBox879.MaxLength = 100;
             this.textBox879.Name = "textBox879";
             this.textBox879.Size = new Size(399, 20);
             this.textBox879.TabIndex = 100;
@@ -494,7 +492,7 @@ namespace ObvoVio
             this.label2086.BackColor = Color.WhiteSmoke;
             this.label2086.Font = new Font("Arial", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte) 0);
             this.label2086.ForeColor = Color.Black;
-            this.label2086.Location = new Point(336, 1137);
+            this.label2086.Location = new Point(336, 1182);
             this.label2086.Name = "label2086";
             this.label2086.Size = new Size(75, 14);
             this.label2086.TabIndex = 125;

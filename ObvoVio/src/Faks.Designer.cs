@@ -1522,6 +1522,7 @@ namespace ObvoVio
             // textBox232
             // 
             this.textBox232.Location = new System.Drawing.Point(212, 537);
+            this.textBox232.MaxLength = 4;
             this.textBox232.Name = "textBox232";
             this.textBox232.Size = new System.Drawing.Size(114, 20);
             this.textBox232.TabIndex = 189;

@@ -151,8 +151,7 @@ namespace ObvoVio
         private System.Windows.Forms.Panel panel21;
         private System.Windows.Forms.Label label360;
         /// <summary>
-        /// comboBox26 uses "Select" at index 0 like comboBox54. Its items are video container
-        /// names, even though the label next to it reads "Jenis Lukisan".
+        /// comboBox26 uses "Select" at index 0 like comboBox54, then the drawing types.
         /// </summary>
         private System.Windows.Forms.ComboBox comboBox26;
         private System.Windows.Forms.Label label335;
@@ -1650,18 +1649,25 @@ namespace ObvoVio
             this.comboBox26.FormattingEnabled = true;
             this.comboBox26.Items.AddRange(new object[] {
             "Select",
-            "MPEG",
-            "RealVideo",
-            "MOV",
-            "AVI",
-            "WMV",
-            "RMVB",
-            "FLV",
-            "MXF",
-            "OGV",
-            "DIVX",
-            "3GP",
-            "MKV"});
+            "Lukisan Konsep",
+            "Pelan Tapak",
+            "Lukisan Senibina - Pelan Lantai",
+            "Lukisan Senibina - Pelan Bumbung",
+            "Lukisan Senibina - Pelan Keratan (Hadapan / Belakang / Sisi)",
+            "Lukisan Senibina - Pelan Pembalikan Siling",
+            "Lukisan Struktur & Sivil (Awam) - Pilecap Layout Plan",
+            "Lukisan Struktur & Sivil (Awam) - Typical Pilecap Details",
+            "Lukisan Struktur & Sivil (Awam) - Beam Layout Plan",
+            "Lukisan Struktur & Sivil (Awam) - Wall Layout Plan",
+            "Lukisan Struktur & Sivil (Awam) - Foundation Reinforcement Layout Plan",
+            "Lukisan Struktur & Sivil (Awam) - Roof Slab Layout Plan",
+            "Lukisan Struktur & Sivil (Awam) - Earthwork Layout Plan",
+            "Lukisan Struktur & Sivil (Awam) - Road and Drainage Layout Plan",
+            "Lukisan Struktur & Sivil (Awam) - Water Supply Layout Plan",
+            "Lukisan Struktur & Sivil (Awam) - Sewerage Layout Plan",
+            "Lukisan Mekanikal",
+            "Lukisan Elektrikal",
+            "Lukisan Siap Bina"});
             this.comboBox26.Location = new System.Drawing.Point(209, 196);
             this.comboBox26.Name = "comboBox26";
             this.comboBox26.Size = new System.Drawing.Size(399, 21);

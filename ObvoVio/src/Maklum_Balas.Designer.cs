@@ -1119,6 +1119,7 @@ namespace ObvoVio
             // 
             this.textBox170.BackColor = System.Drawing.Color.White;
             this.textBox170.Location = new System.Drawing.Point(212, 36);
+            this.textBox170.MaxLength = 256;
             this.textBox170.Multiline = true;
             this.textBox170.Name = "textBox170";
             this.textBox170.ScrollBars = System.Windows.Forms.ScrollBars.Both;
