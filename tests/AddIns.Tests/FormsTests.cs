@@ -34,18 +34,13 @@ namespace AddIns.Tests
             }
         }
 
-        static ComboBox Combo(Form form, string name)
-        {
-            return (ComboBox)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void WordDrawingFormOffersTheDrawingTypesOfTheOutlookOne()
         {
             using (var word = new ObvoVio.Lukisan_Teknikal())
             using (var outlook = new Alfresc_OutlookAddIn.Lukisan())
             {
-                Assert.Equal(Combo(outlook, "comboBox26").Items.Cast<object>(), Combo(word, "comboBox26").Items.Cast<object>().Skip(1));
+                Assert.Equal(TestHost.Control<ComboBox>(outlook, "comboBox26").Items.Cast<object>(), TestHost.Control<ComboBox>(word, "comboBox26").Items.Cast<object>().Skip(1));
             }
         }
     }
